@@ -32,35 +32,49 @@ namespace MVCPassiveModelForWinForms.Tests
         [Fact]
         public async Task ComputerUpdateAddsTheAmountsAndLeavesMobile()
         {
-            var response = await site.PostBack("/DashBoard.aspx", "computer$btnUpdate",
+            string page = await site.PostBack("/DashBoard.aspx", "computer$btnUpdate",
                 "computer$txtMonitor", "5", "computer$txtFan", "1", "computer$txtMotherboard", "-3");
-            AssertTotals(await response.Content.ReadAsStringAsync(), "35", "21", "37", "20", "50", "10");
+            AssertTotals(page, "35", "21", "37", "20", "50", "10");
+            // Further updates add to the totals shown, and one from a total of 0 is shown too.
+            page = await site.PostBackFrom(page, "/DashBoard.aspx", "computer$btnUpdate",
+                "computer$txtMonitor", "-35", "computer$txtFan", "0", "computer$txtMotherboard", "0");
+            page = await site.PostBackFrom(page, "/DashBoard.aspx", "computer$btnUpdate",
+                "computer$txtMonitor", "7", "computer$txtFan", "1", "computer$txtMotherboard", "0");
+            AssertTotals(page, "7", "22", "37", "20", "50", "10");
         }
 
         [Fact]
         public async Task MobileUpdateAddsTheAmountsAndLeavesComputer()
         {
-            var response = await site.PostBack("/DashBoard.aspx", "mobile$btnUpdate",
+            string page = await site.PostBack("/DashBoard.aspx", "mobile$btnUpdate",
                 "mobile$txtBattary", "5", "mobile$txtSim", "10", "mobile$txtCharger", "-4");
-            AssertTotals(await response.Content.ReadAsStringAsync(), "30", "20", "40", "25", "60", "6");
+            AssertTotals(page, "30", "20", "40", "25", "60", "6");
+            page = await site.PostBackFrom(page, "/DashBoard.aspx", "mobile$btnUpdate",
+                "mobile$txtBattary", "0", "mobile$txtSim", "-60", "mobile$txtCharger", "0");
+            page = await site.PostBackFrom(page, "/DashBoard.aspx", "mobile$btnUpdate",
+                "mobile$txtBattary", "1", "mobile$txtSim", "9", "mobile$txtCharger", "0");
+            AssertTotals(page, "30", "20", "40", "26", "9", "6");
         }
 
         [Fact]
         public async Task FriendlyUrlServesThePageAndOnlyPagesThatExist()
         {
             AssertTotals(await site.Client.GetStringAsync("/DashBoard"), "30", "20", "40", "20", "50", "10");
-            var response = await site.PostBack("/DashBoard", "computer$btnUpdate",
+            string page = await site.PostBack("/DashBoard", "computer$btnUpdate",
                 "computer$txtMonitor", "1", "computer$txtFan", "2", "computer$txtMotherboard", "3");
-            AssertTotals(await response.Content.ReadAsStringAsync(), "31", "22", "43", "20", "50", "10");
+            AssertTotals(page, "31", "22", "43", "20", "50", "10");
             Assert.Equal(HttpStatusCode.NotFound, (await site.Client.GetAsync("/NoSuchPage")).StatusCode);
         }
 
         [Fact]
-        public async Task EmptyAmountEndsInServerError()
+        public async Task EmptyOrNonNumericAmountLeavesTheTotals()
         {
-            var response = await site.PostBack("/DashBoard.aspx", "computer$btnUpdate",
+            string page = await site.PostBack("/DashBoard.aspx", "computer$btnUpdate",
                 "computer$txtMonitor", "", "computer$txtFan", "1", "computer$txtMotherboard", "2");
-            Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
+            AssertTotals(page, "30", "20", "40", "20", "50", "10");
+            page = await site.PostBack("/DashBoard.aspx", "mobile$btnUpdate",
+                "mobile$txtBattary", "1", "mobile$txtSim", "x", "mobile$txtCharger", "2");
+            AssertTotals(page, "30", "20", "40", "20", "50", "10");
         }
 
         [Fact]

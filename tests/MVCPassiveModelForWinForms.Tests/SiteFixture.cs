@@ -47,18 +47,26 @@ namespace MVCPassiveModelForWinForms.Tests
         }
 
         /// <summary>
-        /// Posts the page back to path with its own hidden fields, the given boxes and the clicked
-        /// button.
+        /// Gets path, then posts it back with its own hidden fields, the given boxes and the
+        /// clicked button, and returns the page that answers.
         /// </summary>
-        public async Task<HttpResponseMessage> PostBack(string path, string button, params string[] boxes)
+        public async Task<string> PostBack(string path, string button, params string[] boxes)
+        {
+            return await PostBackFrom(await Client.GetStringAsync(path), path, button, boxes);
+        }
+
+        /// <summary>
+        /// Posts page, as served from path, back to path with the given boxes and button.
+        /// </summary>
+        public async Task<string> PostBackFrom(string page, string path, string button, params string[] boxes)
         {
             var form = new Dictionary<string, string>();
-            foreach (Match hidden in Regex.Matches(await Client.GetStringAsync(path), "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+            foreach (Match hidden in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
                 form[hidden.Groups[1].Value] = WebUtility.HtmlDecode(hidden.Groups[2].Value);
             for (int i = 0; i < boxes.Length; i += 2)
                 form[boxes[i]] = boxes[i + 1];
             form[button] = "Update";
-            return await Client.PostAsync(path, new FormUrlEncodedContent(form));
+            return await (await Client.PostAsync(path, new FormUrlEncodedContent(form))).Content.ReadAsStringAsync();
         }
 
         /// <summary>

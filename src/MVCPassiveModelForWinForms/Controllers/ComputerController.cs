@@ -69,8 +69,7 @@ namespace MVCPassiveModelForWinForms.Controllers
         /// </summary>
         public void NotifyView()
         {
-            // The view compares the totals with its own entered amounts and rewrites only labels
-            // that differ.
+            // The view compares the totals with its labels and rewrites only labels that differ.
             View.Update(this.Model);
         }
 

@@ -1,7 +1,9 @@
+using System;
 using System.Collections;
 
 namespace MVCPassiveModelForWinForms.Models
 {
+    [Serializable]
     public class ComputerModel
     {
         /// <summary>

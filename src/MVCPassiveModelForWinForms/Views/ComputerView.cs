@@ -11,8 +11,8 @@ namespace MVCPassiveModelForWinForms.Views
     {
         private ComputerController Control;
         /// <summary>
-        /// Rebuilt with each new control instance, so on every postback the totals restart at 30,
-        /// 20 and 40 before the entries are added.
+        /// Starts the totals at 30, 20 and 40; on postback Page_Load puts back the one kept in view
+        /// state, so the entries add to the totals shown.
         /// </summary>
         private ComputerModel Model = new ComputerModel("Computer Accessories", 30, 20, 40);
         private int monitor;
@@ -23,6 +23,9 @@ namespace MVCPassiveModelForWinForms.Views
         {
             // Must run before btnUpdate_Click, which uses Control; Page_Load precedes control
             // events in the page life cycle.
+            if (IsPostBack)
+                Model = (ComputerModel)ViewState["Model"];
+            ViewState["Model"] = Model;
             Control = new ComputerController(Model, this);
             Control.InitializedConponent(IsPostBack);
         }
@@ -35,11 +38,10 @@ namespace MVCPassiveModelForWinForms.Views
 
         protected void btnUpdate_Click(object sender, EventArgs e)
         {
-            // Convert.ToInt32 throws FormatException on empty or non-numeric text and
-            // OverflowException beyond the int range.
-            this.Monitor     = Convert.ToInt32(txtMonitor.Text.ToString());
-            this.Fan         = Convert.ToInt32(txtFan.Text.ToString());
-            this.Motherboard = Convert.ToInt32(txtMotherboard.Text.ToString());
+            // Empty, non-numeric or out-of-range text leaves the totals as they are.
+            if (!int.TryParse(txtMonitor.Text, out monitor) || !int.TryParse(txtFan.Text, out fan)
+                || !int.TryParse(txtMotherboard.Text, out motherboard))
+                return;
             Control.RequestUpdate(this);            
         }
 
@@ -53,19 +55,18 @@ namespace MVCPassiveModelForWinForms.Views
         {
 
             Boolean flag;
-            // A label is skipped when the new total equals the amount entered. Example: total 30
-            // plus an entry of 0 gives 30, which differs, so it is written.
-            flag = (this.Monitor == auto.Monitor);
+            // A label is rewritten only when the new total differs from what it shows.
+            flag = (lblMonitor.Text == auto.Monitor.ToString());
             if (flag == false)
             {
                 lblMonitor.Text = auto.Monitor.ToString();
             }
-            flag = (this.Fan == auto.Fan);
+            flag = (lblFan.Text == auto.Fan.ToString());
             if (flag == false)
             {
                 lblFan.Text = auto.Fan.ToString();
             }
-            flag = (this.Motherboard == auto.Motherboard);
+            flag = (lblMotherboard.Text == auto.Motherboard.ToString());
             if (flag == false)
             {
                 lblMotherboard.Text = auto.Motherboard.ToString();

@@ -11,8 +11,8 @@ namespace MVCPassiveModelForWinForms.Views
     {
         private MobileController Control;
         /// <summary>
-        /// Recreated with each new control instance, so every postback adds the entries to 20, 50
-        /// and 10 again rather than to the shown total.
+        /// Starts the totals at 20, 50 and 10; on postback Page_Load puts back the one kept in view
+        /// state, so the entries add to the shown total.
         /// </summary>
         private MobileModel Model = new MobileModel("Computer Accessories", 20, 50, 10);
         private int battary;
@@ -22,6 +22,9 @@ namespace MVCPassiveModelForWinForms.Views
         protected void Page_Load(object sender, EventArgs e)
         {
             // Runs before the click handler, which needs Control to be set.
+            if (IsPostBack)
+                Model = (MobileModel)ViewState["Model"];
+            ViewState["Model"] = Model;
             Control = new MobileController(Model, this);
             Control.InitializedConponent(IsPostBack);
         }
@@ -32,10 +35,10 @@ namespace MVCPassiveModelForWinForms.Views
 
         protected void btnUpdate_Click(object sender, EventArgs e)
         {
-            // Throws on empty, non-numeric or out-of-range text before the model is touched.
-            this.Battary = Convert.ToInt32(txtBattary.Text.ToString());
-            this.Sim     = Convert.ToInt32(txtSim.Text.ToString());
-            this.Charger = Convert.ToInt32(txtCharger.Text.ToString());
+            // Empty, non-numeric or out-of-range text leaves the model untouched.
+            if (!int.TryParse(txtBattary.Text, out battary) || !int.TryParse(txtSim.Text, out sim)
+                || !int.TryParse(txtCharger.Text, out charger))
+                return;
             Control.RequestUpdate(this);
         }
 
@@ -47,19 +50,18 @@ namespace MVCPassiveModelForWinForms.Views
         {
            
                 Boolean flag;
-                // Compares the new total with the entered amount, not with the old total, so an
-                // entry of 0 on a total of 0 leaves the label unchanged.
-                flag = (Battary == auto.Battary);
+                // Compares the new total with the one the label shows.
+                flag = (lblBattary.Text == auto.Battary.ToString());
                 if (flag == false)
                 {
                     lblBattary.Text = auto.Battary.ToString();
                 }
-                flag = (Sim == auto.Sim);
+                flag = (lblSim.Text == auto.Sim.ToString());
                 if (flag == false)
                 {
                     lblSim.Text = auto.Sim.ToString();
                 }
-                flag = (Charger == auto.Charger);
+                flag = (lblCharger.Text == auto.Charger.ToString());
                 if (flag == false)
                 {
                     lblCharger.Text = auto.Charger.ToString();
