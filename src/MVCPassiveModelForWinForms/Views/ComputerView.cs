@@ -51,25 +51,21 @@ namespace MVCPassiveModelForWinForms.Views
         }
 
 
-        public void UpdateInterface(ComputerModel auto)
+        public void UpdateInterface(ComputerModel paramModel)
         {
 
-            Boolean flag;
             // A label is rewritten only when the new total differs from what it shows.
-            flag = (lblMonitor.Text == auto.Monitor.ToString());
-            if (flag == false)
+            if (lblMonitor.Text != paramModel.Monitor.ToString())
             {
-                lblMonitor.Text = auto.Monitor.ToString();
+                lblMonitor.Text = paramModel.Monitor.ToString();
             }
-            flag = (lblFan.Text == auto.Fan.ToString());
-            if (flag == false)
+            if (lblFan.Text != paramModel.Fan.ToString())
             {
-                lblFan.Text = auto.Fan.ToString();
+                lblFan.Text = paramModel.Fan.ToString();
             }
-            flag = (lblMotherboard.Text == auto.Motherboard.ToString());
-            if (flag == false)
+            if (lblMotherboard.Text != paramModel.Motherboard.ToString())
             {
-                lblMotherboard.Text = auto.Motherboard.ToString();
+                lblMotherboard.Text = paramModel.Motherboard.ToString();
             }
         }
         /// <summary>

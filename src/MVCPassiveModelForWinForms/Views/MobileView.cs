@@ -46,25 +46,21 @@ namespace MVCPassiveModelForWinForms.Views
         {
             this.UpdateInterface(paramModel);
         }
-        public void UpdateInterface(MobileModel auto)
+        public void UpdateInterface(MobileModel paramModel)
         {
            
-                Boolean flag;
                 // Compares the new total with the one the label shows.
-                flag = (lblBattary.Text == auto.Battary.ToString());
-                if (flag == false)
+                if (lblBattary.Text != paramModel.Battary.ToString())
                 {
-                    lblBattary.Text = auto.Battary.ToString();
+                    lblBattary.Text = paramModel.Battary.ToString();
                 }
-                flag = (lblSim.Text == auto.Sim.ToString());
-                if (flag == false)
+                if (lblSim.Text != paramModel.Sim.ToString())
                 {
-                    lblSim.Text = auto.Sim.ToString();
+                    lblSim.Text = paramModel.Sim.ToString();
                 }
-                flag = (lblCharger.Text == auto.Charger.ToString());
-                if (flag == false)
+                if (lblCharger.Text != paramModel.Charger.ToString())
                 {
-                    lblCharger.Text = auto.Charger.ToString();
+                    lblCharger.Text = paramModel.Charger.ToString();
                 }
         }
         /// <summary>
